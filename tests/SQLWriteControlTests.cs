@@ -23,14 +23,15 @@ namespace CsvTools
         [Fact]
         public void OpenShowsTheSetting()
         {
-            FileSetting fileSetting = Program.CreateFileSetting();
-            this.Show(fileSetting);
+            this.Show(Program.CreateFileSetting());
 
             SyntaxBoxControl editor = this.Find<SyntaxBoxControl>("textBoxSQL");
-            Assert.Equal(fileSetting.SqlStatement, editor.Document.Text);
+            Assert.Equal("SELECT * FROM Orders", editor.Document.Text);
             Assert.Equal("SQL Server Compact", editor.Document.Parser.SyntaxDefinition.Name);
             Assert.Contains("SELECT", editor.Document.Parser.SyntaxDefinition.Keywords);
-            Assert.Equal(fileSetting.ConnectionString, this.Find<TextBox>("textBoxConnection").Text);
+            Assert.Equal(
+                "PROVIDER=Microsoft.ACE.OLEDB.12.0;Data Source=Orders.accdb;",
+                this.Find<TextBox>("textBoxConnection").Text);
         }
 
         /// <summary>
