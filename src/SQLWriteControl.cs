@@ -30,6 +30,8 @@ namespace CsvTools
                 // button handlers below only need to write the setting.
                 this.fileSettingBindingSource.DataSource = fileSetting;
                 this.textBoxSQL.Document.Text = this.m_FileSettings.SqlStatement;
+                this.m_FileSettings.PropertyChanged +=
+                    new PropertyChangedEventHandler(this.fileSetting_PropertyChanged);
 
                 var autoCompletionSourceIds = new AutoCompleteStringCollection();
                 if (this.m_FileSettings.Parent != null)
@@ -161,9 +163,7 @@ namespace CsvTools
         private void textBoxSQL_Validated(object sender, EventArgs e)
         {
             // Detach the refresh handler while writing the editor's text back, so the change to
-            // SqlStatement does not reload the same text into the editor. A -= on a handler that
-            // is not attached does nothing, and the += below attaches it, so the editor follows
-            // SqlStatement changes only after its first validation.
+            // SqlStatement does not reload the same text into the editor.
             this.m_FileSettings.PropertyChanged -=
                 new PropertyChangedEventHandler(this.fileSetting_PropertyChanged);
 
@@ -181,6 +181,12 @@ namespace CsvTools
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            // The file setting outlives the control, so it must no longer call back into it.
+            if (disposing && (this.m_FileSettings != null))
+            {
+                this.m_FileSettings.PropertyChanged -=
+                    new PropertyChangedEventHandler(this.fileSetting_PropertyChanged);
             }
             base.Dispose(disposing);
         }

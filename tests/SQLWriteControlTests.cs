@@ -60,8 +60,8 @@ namespace CsvTools
         }
 
         /// <summary>
-        /// Leaving the editor writes its text to SqlStatement; from then on a change of SqlStatement
-        /// shows in the editor.
+        /// Leaving the editor writes its text to SqlStatement; a change of SqlStatement shows in the
+        /// editor until the window is closed.
         /// </summary>
         [Fact]
         public void LeavingTheEditorWritesTheStatement()
@@ -75,19 +75,23 @@ namespace CsvTools
 
             fileSetting.SqlStatement = "SELECT Name FROM Customers";
             Assert.Equal("SELECT Name FROM Customers", editor.Document.Text);
+
+            this.m_Form.Dispose();
+            fileSetting.SqlStatement = "SELECT * FROM Products";
+            Assert.Equal("SELECT Name FROM Customers", editor.Document.Text);
         }
 
         /// <summary>
-        /// Before the editor's first validation a change of SqlStatement does not reach it.
+        /// A change of SqlStatement reaches the editor before its first validation too.
         /// </summary>
         [Fact]
-        public void EditorFollowsTheStatementOnlyAfterItsFirstValidation()
+        public void EditorFollowsTheStatementBeforeItsFirstValidation()
         {
             FileSetting fileSetting = Program.CreateFileSetting();
             this.Show(fileSetting);
 
             fileSetting.SqlStatement = "SELECT Name FROM Customers";
-            Assert.Equal("SELECT * FROM Orders", this.Find<SyntaxBoxControl>("textBoxSQL").Document.Text);
+            Assert.Equal("SELECT Name FROM Customers", this.Find<SyntaxBoxControl>("textBoxSQL").Document.Text);
         }
 
         /// <summary>
