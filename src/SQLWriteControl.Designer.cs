@@ -10,7 +10,7 @@ namespace CsvTools
         private System.Windows.Forms.TextBox textBoxConnection;
         private System.Windows.Forms.Button buttonAccess;
         private System.Windows.Forms.Button buttonExcel;
-        private System.Windows.Forms.Button buttonToollDB;
+        private System.Windows.Forms.Button buttonToolDB;
         private System.Windows.Forms.BindingSource fileSettingBindingSource;
         private System.Windows.Forms.Label labelSourceConnection;
         private System.Windows.Forms.Label labelSQLStatement;
@@ -23,7 +23,7 @@ namespace CsvTools
             this.labelSourceConnection = new System.Windows.Forms.Label();
             this.labelSQLStatement = new System.Windows.Forms.Label();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
-            this.buttonToollDB = new System.Windows.Forms.Button();
+            this.buttonToolDB = new System.Windows.Forms.Button();
             this.buttonExcel = new System.Windows.Forms.Button();
             this.buttonAccess = new System.Windows.Forms.Button();
             this.textBoxConnection = new System.Windows.Forms.TextBox();
@@ -63,7 +63,7 @@ namespace CsvTools
             // flowLayoutPanel1
             // 
             this.tableLayoutPanelWrite.SetColumnSpan(this.flowLayoutPanel1, 2);
-            this.flowLayoutPanel1.Controls.Add(this.buttonToollDB);
+            this.flowLayoutPanel1.Controls.Add(this.buttonToolDB);
             this.flowLayoutPanel1.Controls.Add(this.buttonExcel);
             this.flowLayoutPanel1.Controls.Add(this.buttonAccess);
             this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -74,15 +74,15 @@ namespace CsvTools
             this.flowLayoutPanel1.Size = new System.Drawing.Size(462, 31);
             this.flowLayoutPanel1.TabIndex = 32;
             // 
-            // buttonToollDB
+            // buttonToolDB
             // 
-            this.buttonToollDB.Location = new System.Drawing.Point(333, 3);
-            this.buttonToollDB.Name = "buttonToollDB";
-            this.buttonToollDB.Size = new System.Drawing.Size(126, 24);
-            this.buttonToollDB.TabIndex = 31;
-            this.buttonToollDB.Text = "Tool DB";
-            this.buttonToollDB.UseVisualStyleBackColor = true;
-            this.buttonToollDB.Click += new System.EventHandler(this.buttonToollDB_Click);
+            this.buttonToolDB.Location = new System.Drawing.Point(333, 3);
+            this.buttonToolDB.Name = "buttonToolDB";
+            this.buttonToolDB.Size = new System.Drawing.Size(126, 24);
+            this.buttonToolDB.TabIndex = 31;
+            this.buttonToolDB.Text = "Tool DB";
+            this.buttonToolDB.UseVisualStyleBackColor = true;
+            this.buttonToolDB.Click += new System.EventHandler(this.buttonToolDB_Click);
             // 
             // buttonExcel
             // 

@@ -128,11 +128,11 @@ namespace CsvTools
         }
 
         /// <summary>
-        /// Handles the Click event of the buttonToollDB control.
+        /// Handles the Click event of the buttonToolDB control.
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
-        private void buttonToollDB_Click(object sender, EventArgs e)
+        private void buttonToolDB_Click(object sender, EventArgs e)
         {
             // The tool database is expected beside the settings file. For example, with
             // C:\Data\Setting.xml the source becomes C:\Data\ToolDB.sdf.

@@ -144,7 +144,7 @@ namespace CsvTools
             FileSetting fileSetting = Program.CreateFileSetting();
             this.Show(fileSetting);
 
-            this.Click("buttonToollDB", null, null);
+            this.Click("buttonToolDB", null, null);
             Assert.Equal(
                 "PROVIDER=Microsoft.SQLSERVER.CE.OLEDB.4.0;Data Source=" +
                 AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + "\\ToolDB.sdf;",
@@ -228,7 +228,7 @@ namespace CsvTools
         {
             this.m_Form.ActiveControl = control;
             control.Text = text;
-            this.m_Form.ActiveControl = this.Find<Button>("buttonToollDB");
+            this.m_Form.ActiveControl = this.Find<Button>("buttonToolDB");
         }
 
         /// <summary>
