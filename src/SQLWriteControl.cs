@@ -136,11 +136,11 @@ namespace CsvTools
         {
             // The tool database is expected beside the settings file. For example, with
             // C:\Data\Setting.xml the source becomes C:\Data\ToolDB.sdf.
-            string dataFile = Path.GetDirectoryName(SettingHelperLib.SettingFile);
+            string dataFolder = Path.GetDirectoryName(SettingHelperLib.SettingFile);
 
             this.m_FileSettings.ConnectionString =
                 string.Format(System.Globalization.CultureInfo.InvariantCulture,
-                    "PROVIDER=Microsoft.SQLSERVER.CE.OLEDB.4.0;Data Source={0}\\ToolDB.sdf;", dataFile);
+                    "PROVIDER=Microsoft.SQLSERVER.CE.OLEDB.4.0;Data Source={0}\\ToolDB.sdf;", dataFolder);
         }
 
         /// <summary>
