@@ -9,7 +9,7 @@ namespace CsvTools
 
     public partial class SQLWriteControl : UserControl
     {
-        private readonly IFileSetting m_FileSettings;
+        private readonly IFileSetting m_FileSetting;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="SQLWriteControl"/> class.
@@ -17,32 +17,32 @@ namespace CsvTools
         /// <param name="fileSetting">The file setting.</param>
         public SQLWriteControl(IFileSetting fileSetting)
         {
-            this.m_FileSettings = fileSetting;
+            this.m_FileSetting = fileSetting;
             this.InitializeComponent();
             // Loads the SQL CE highlighting rules from an embedded resource before any text is
             // placed in the editor.
             this.textBoxSQL.Document.Parser.SyntaxDefinition =
                 new SyntaxDefinitionLoader().LoadXML(CsvToolLib.Resources.MSSQLCE);
 
-            if (this.m_FileSettings != null)
+            if (this.m_FileSetting != null)
             {
                 // The connection text box is bound to ConnectionString through this source, so the
                 // button handlers below only need to write the setting.
                 this.fileSettingBindingSource.DataSource = fileSetting;
-                this.textBoxSQL.Document.Text = this.m_FileSettings.SqlStatement;
-                this.m_FileSettings.PropertyChanged +=
+                this.textBoxSQL.Document.Text = this.m_FileSetting.SqlStatement;
+                this.m_FileSetting.PropertyChanged +=
                     new PropertyChangedEventHandler(this.fileSetting_PropertyChanged);
 
                 var autoCompletionSourceIds = new AutoCompleteStringCollection();
-                if (this.m_FileSettings.Parent != null)
+                if (this.m_FileSetting.Parent != null)
                 {
-                    foreach (IFileSetting file in this.m_FileSettings.Parent.Input)
+                    foreach (IFileSetting file in this.m_FileSetting.Parent.Input)
                     {
                         // Suggests the IDs of the parent's other inputs. Empty IDs and this
                         // setting's own ID are skipped, compared ignoring case. Without a parent
                         // the list stays empty.
                         if (!string.IsNullOrEmpty(file.ID)
-                            && !file.ID.Equals(this.m_FileSettings.ID, StringComparison.OrdinalIgnoreCase))
+                            && !file.ID.Equals(this.m_FileSetting.ID, StringComparison.OrdinalIgnoreCase))
                             autoCompletionSourceIds.Add(file.ID);
                     }
                 }
@@ -61,7 +61,7 @@ namespace CsvTools
             // Only SqlStatement is copied by hand; ConnectionString reaches the text box through
             // the binding.
             if (e.PropertyName == "SqlStatement")
-                this.textBoxSQL.Document.Text = this.m_FileSettings.SqlStatement;
+                this.textBoxSQL.Document.Text = this.m_FileSetting.SqlStatement;
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace CsvTools
         {
             get
             {
-                return this.m_FileSettings;
+                return this.m_FileSetting;
             }
         }
 
@@ -95,7 +95,7 @@ namespace CsvTools
                 if (fileDialog.ShowDialog() == DialogResult.OK)
                 {
                     // The ACE provider opens both .mdb and .accdb files.
-                    this.m_FileSettings.ConnectionString = string.Format(
+                    this.m_FileSetting.ConnectionString = string.Format(
                         System.Globalization.CultureInfo.InvariantCulture,
                         "PROVIDER=Microsoft.ACE.OLEDB.12.0;" +
                         "Data Source={0};" +
@@ -121,7 +121,7 @@ namespace CsvTools
 
                 if (fileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    this.m_FileSettings.ConnectionString =
+                    this.m_FileSetting.ConnectionString =
                         ExcelFileReader.GetExcelConnectionString(fileDialog.FileName, true, true);
                 }
             }
@@ -138,7 +138,7 @@ namespace CsvTools
             // C:\Data\Setting.xml the source becomes C:\Data\ToolDB.sdf.
             string dataFolder = Path.GetDirectoryName(SettingHelperLib.SettingFile);
 
-            this.m_FileSettings.ConnectionString =
+            this.m_FileSetting.ConnectionString =
                 string.Format(System.Globalization.CultureInfo.InvariantCulture,
                     "PROVIDER=Microsoft.SQLSERVER.CE.OLEDB.4.0;Data Source={0}\\ToolDB.sdf;", dataFolder);
         }
@@ -164,11 +164,11 @@ namespace CsvTools
         {
             // Detach the refresh handler while writing the editor's text back, so the change to
             // SqlStatement does not reload the same text into the editor.
-            this.m_FileSettings.PropertyChanged -=
+            this.m_FileSetting.PropertyChanged -=
                 new PropertyChangedEventHandler(this.fileSetting_PropertyChanged);
 
-            this.m_FileSettings.SqlStatement = this.textBoxSQL.Document.Text;
-            this.m_FileSettings.PropertyChanged +=
+            this.m_FileSetting.SqlStatement = this.textBoxSQL.Document.Text;
+            this.m_FileSetting.PropertyChanged +=
                 new PropertyChangedEventHandler(this.fileSetting_PropertyChanged);
         }
 
@@ -183,9 +183,9 @@ namespace CsvTools
                 this.components.Dispose();
             }
             // The file setting outlives the control, so it must no longer call back into it.
-            if (disposing && (this.m_FileSettings != null))
+            if (disposing && (this.m_FileSetting != null))
             {
-                this.m_FileSettings.PropertyChanged -=
+                this.m_FileSetting.PropertyChanged -=
                     new PropertyChangedEventHandler(this.fileSetting_PropertyChanged);
             }
             base.Dispose(disposing);
